@@ -18,6 +18,8 @@ namespace SolneVia.UmbracoExtensions.Models
 		#pragma warning disable 0109 // new is redundant
 
 		[GeneratedCode("Umbraco.ModelsBuilder", "8.5.3")]
+		public new const string ModelTypeAlias = "allowDeleteCompositionExample";
+		[GeneratedCode("Umbraco.ModelsBuilder", "8.5.3")]
 		public static new IPublishedContentType GetModelContentType()
 		{
 			return PublishedModelUtility.GetModelContentType(PublishedItemType.Content, ModelTypeAlias);
@@ -62,6 +64,8 @@ namespace SolneVia.UmbracoExtensions.Models
 	{
 		#pragma warning disable 0109 // new is redundant
 
+		[GeneratedCode("Umbraco.ModelsBuilder", "8.5.3")]
+		public new const string ModelTypeAlias = "auxiliaryFoldersCompositionExample";
 		[GeneratedCode("Umbraco.ModelsBuilder", "8.5.3")]
 		public static new IPublishedContentType GetModelContentType()
 		{
@@ -117,6 +121,8 @@ namespace SolneVia.UmbracoExtensions.Models
 	{
 		#pragma warning disable 0109 // new is redundant
 
+		[GeneratedCode("Umbraco.ModelsBuilder", "8.5.3")]
+		public new const string ModelTypeAlias = "markupCompositionExample";
 		[GeneratedCode("Umbraco.ModelsBuilder", "8.5.3")]
 		public static new IPublishedContentType GetModelContentType()
 		{

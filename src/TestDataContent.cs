@@ -17,6 +17,8 @@ namespace SolneVia.UmbracoExtensions.Models
 		#pragma warning disable 0109 // new is redundant
 
 		[GeneratedCode("Umbraco.ModelsBuilder", "8.5.3")]
+		public new const string ModelTypeAlias = "accordionExample";
+		[GeneratedCode("Umbraco.ModelsBuilder", "8.5.3")]
 		public static new IPublishedContentType GetModelContentType()
 		{
 			return PublishedModelUtility.GetModelContentType(PublishedItemType.Content, ModelTypeAlias);
@@ -64,6 +66,8 @@ namespace SolneVia.UmbracoExtensions.Models
 		#pragma warning disable 0109 // new is redundant
 
 		[GeneratedCode("Umbraco.ModelsBuilder", "8.5.3")]
+		public new const string ModelTypeAlias = "accordionItemExample";
+		[GeneratedCode("Umbraco.ModelsBuilder", "8.5.3")]
 		public static new IPublishedContentType GetModelContentType()
 		{
 			return PublishedModelUtility.GetModelContentType(PublishedItemType.Content, ModelTypeAlias);
@@ -104,6 +108,8 @@ namespace SolneVia.UmbracoExtensions.Models
 	{
 		#pragma warning disable 0109 // new is redundant
 
+		[GeneratedCode("Umbraco.ModelsBuilder", "8.5.3")]
+		public new const string ModelTypeAlias = "introExample";
 		[GeneratedCode("Umbraco.ModelsBuilder", "8.5.3")]
 		public static new IPublishedContentType GetModelContentType()
 		{
@@ -151,6 +157,8 @@ namespace SolneVia.UmbracoExtensions.Models
 	{
 		#pragma warning disable 0109 // new is redundant
 
+		[GeneratedCode("Umbraco.ModelsBuilder", "8.5.3")]
+		public new const string ModelTypeAlias = "homePageExample";
 		[GeneratedCode("Umbraco.ModelsBuilder", "8.5.3")]
 		public static new IPublishedContentType GetModelContentType()
 		{
